@@ -224,6 +224,7 @@ namespace LordeLio.Support
          /// <param name="stream">設定するストリーム</param>
          public static void AddTextFromStreamReader_TextBox(TextBox tb, StreamReader stream)
          {
+            tb.Text += stream.ReadToEnd();
          }
 
 
@@ -645,6 +646,107 @@ namespace LordeLio.Support
             }
 
             return characterCount;
+         }
+
+
+         /// <summary>
+         /// バイト列の文字コードを判別する
+         /// </summary>
+         /// <param name="bytes">対象のバイト列</param>
+         /// <returns>判別した文字コード。判別できないときは UTF-8</returns>
+         public static System.Text.Encoding DetectEncoding(sbyte[] bytes)
+         {
+            byte[] b = (byte[])(Array)bytes;
+            int n = b.Length;
+
+            // BOM
+            if (n >= 4 && b[0] == 0xFF && b[1] == 0xFE && b[2] == 0 && b[3] == 0)
+               return System.Text.Encoding.UTF32;
+            if (n >= 2 && b[0] == 0xFF && b[1] == 0xFE)
+               return System.Text.Encoding.Unicode;
+            if (n >= 2 && b[0] == 0xFE && b[1] == 0xFF)
+               return System.Text.Encoding.BigEndianUnicode;
+            if (n >= 3 && b[0] == 0xEF && b[1] == 0xBB && b[2] == 0xBF)
+               return System.Text.Encoding.UTF8;
+
+            // NUL を含むなら UTF-32 / UTF-16
+            int evenZero = 0, oddZero = 0;
+            bool utf32 = n % 4 == 0;
+            for (int i = 0; i < n; i++)
+            {
+               if (b[i] != 0) { if (i % 4 >= 2) utf32 = false; continue; }
+               if (i % 2 == 0) evenZero++; else oddZero++;
+            }
+            if (evenZero + oddZero > 0)
+            {
+               if (utf32)
+                  return System.Text.Encoding.GetEncoding((int)Encoding.UTF_32);
+               return oddZero >= evenZero ? System.Text.Encoding.GetEncoding((int)Encoding.UTF_16) : System.Text.Encoding.BigEndianUnicode;
+            }
+
+            // 各文字コードとして正しい多バイト文字のバイト数（不正なら -1）
+            int sjis = 0, euc = 0, utf8 = 0;
+            bool ascii = true;
+            for (int i = 0; i < n; i++)
+            {
+               if (b[i] >= 0x80) { ascii = false; break; }
+            }
+            if (ascii)
+            {
+               // UTF-7: "+" の後に 16 ビット分以上の Base64 文字が続く
+               for (int i = 0; i < n; i++)
+               {
+                  int run = 0;
+                  while (b[i] == '+' && i + 1 + run < n && IsBase64(b[i + 1 + run]))
+                     run++;
+                  if (run >= 3)
+                     return System.Text.Encoding.GetEncoding((int)Encoding.UTF_7);
+               }
+               return System.Text.Encoding.UTF8;
+            }
+
+            for (int i = 0; i < n && sjis >= 0; i++)
+            {
+               if (b[i] < 0x80) continue;
+               if (b[i] >= 0xA1 && b[i] <= 0xDF) { sjis++; continue; }          // 半角カナ
+               if (((b[i] >= 0x81 && b[i] <= 0x9F) || (b[i] >= 0xE0 && b[i] <= 0xFC)) && i + 1 < n
+                  && b[i + 1] >= 0x40 && b[i + 1] <= 0xFC && b[i + 1] != 0x7F)
+               { sjis += 2; i++; continue; }
+               sjis = -1;
+            }
+            for (int i = 0; i < n && euc >= 0; i++)
+            {
+               if (b[i] < 0x80) continue;
+               int len = b[i] == 0x8F ? 3 : (b[i] == 0x8E || (b[i] >= 0xA1 && b[i] <= 0xFE)) ? 2 : 0;
+               bool valid = len != 0 && i + len <= n;
+               for (int k = 1; valid && k < len; k++)
+                  valid = b[i + k] >= 0xA1 && b[i + k] <= 0xFE;
+               if (valid) { euc += len; i += len - 1; } else euc = -1;
+            }
+            for (int i = 0; i < n && utf8 >= 0; i++)
+            {
+               if (b[i] < 0x80) continue;
+               int len = b[i] >= 0xC2 && b[i] <= 0xDF ? 2 : b[i] >= 0xE0 && b[i] <= 0xEF ? 3 : b[i] >= 0xF0 && b[i] <= 0xF4 ? 4 : 0;
+               bool valid = len != 0 && i + len <= n;
+               for (int k = 1; valid && k < len; k++)
+                  valid = (b[i + k] & 0xC0) == 0x80;
+               if (valid) { utf8 += len; i += len - 1; } else utf8 = -1;
+            }
+
+            // 同点なら UTF-8、EUC-JP、Shift_JIS の順
+            if (utf8 >= euc && utf8 >= sjis && utf8 > 0)
+               return System.Text.Encoding.UTF8;
+            if (euc >= sjis && euc > 0)
+               return System.Text.Encoding.GetEncoding("euc-jp");
+            if (sjis > 0)
+               return System.Text.Encoding.GetEncoding((int)Encoding.Shift_JIS);
+            return System.Text.Encoding.UTF8;
+         }
+
+
+         private static bool IsBase64(byte c)
+         {
+            return (c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z') || (c >= '0' && c <= '9') || c == '+' || c == '/';
          }
 
 

@@ -2,7 +2,8 @@ using System;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
-using LordeLio.Support.Library;
+using static LordeLio.Support.Library;
+using Encoding = System.Text.Encoding;
 using System.Windows.Forms;
 
 namespace LordeLio.WinRAR.Archive
@@ -370,6 +371,26 @@ namespace LordeLio.WinRAR.Archive
         } //-- method getRarInfo
 
         /// <summary>
+        /// Reads the 7-byte marker block and checks that the file is a RAR archive. On return the
+        /// stream sits at the main archive header.
+        /// </summary>
+        /// <exception cref="System.IO.InvalidDataException"/>
+        unsafe private void getMarkerBlock()
+        {
+            // "Rar!" 0x1A 0x07 0x00 reads as CRC 0x6152, type 0x72, flags 0x1A21 and size 7.
+            byte[] buf = new byte[sizeof(MARKHEAD)];
+            this.fs.Read(buf, 0, buf.Length);
+            fixed (byte* pbuf = buf)
+            {
+                MARKHEAD* mh = (MARKHEAD*)pbuf;
+                if (mh->HEAD_CRC != 0x6152 || mh->HEAD_TYPE != (byte)HEADER_TYPE.MARK_HEAD || mh->HEAD_FLAGS != 0x1A21 || mh->HEAD_SIZE != sizeof(MARKHEAD))
+                {
+                    throw new InvalidDataException("RAR アーカイブではありません\n" + this._archiveName);
+                }
+            }//--fixed
+        } //--method getMarkerBlock
+
+        /// <summary>
         /// Reads the main archive header and creates data from its flags.
         /// </summary>
         unsafe private void getArchiveHeader()
@@ -442,7 +463,9 @@ namespace LordeLio.WinRAR.Archive
                     // Names are decoded as code page 932. If offset plus NAME_SIZE runs past the
                     // header, GetString throws and the catch below handles it.
                     String filename = Encoding.GetEncoding(932).GetString(buf, offset, fh->NAME_SIZE);
-                    rarFileData d = new rarFileData(filename, fh->FILE_CRC, fh->HEAD_FLAGS, fh->FTIME, fh->ATTR, fh->METHOD, fh->PACK_SIZE, fh->UNP_SIZE, fh->HIGH_PACK_SIZE, fh->HIGH_UNP_SIZE);
+                    // Without flag 0x100 the high size fields are not there: those bytes belong to the name.
+                    bool high = (fh->HEAD_FLAGS & 0x100) == 0x100;
+                    rarFileData d = new rarFileData(filename, fh->FILE_CRC, fh->HEAD_FLAGS, fh->FTIME, fh->ATTR, fh->METHOD, fh->PACK_SIZE, fh->UNP_SIZE, high ? fh->HIGH_PACK_SIZE : 0, high ? fh->HIGH_UNP_SIZE : 0);
                     data.AddFileData(d);
 
                     // 解凍に必要なディクショナリサイズの決定

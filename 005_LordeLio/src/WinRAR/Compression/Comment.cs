@@ -2,7 +2,8 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-using LordeLio.Support.Library;
+using static LordeLio.Support.Library;
+using Encoding = System.Text.Encoding;
 
 namespace LordeLio.WinRAR.Compression
 {

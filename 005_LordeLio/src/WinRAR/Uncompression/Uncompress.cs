@@ -4,7 +4,7 @@ using System.Text;
 using System.IO;
 using System.Windows.Forms;
 
-using LordeLio.Support.Library;
+using static LordeLio.Support.Library;
 
 namespace LordeLio.WinRAR.Uncompression
 {
