@@ -7,7 +7,8 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using LordeLio.Archiver;
 using LordeLio.Control;
-using LordeLio.Support.Library;
+using static LordeLio.Support.Library;
+using Encoding = System.Text.Encoding;
 
 namespace BatchBuilderforWinRAR
 {
@@ -190,6 +191,14 @@ namespace BatchBuilderforWinRAR
             this.Icon = BatchBuilderforWinRAR.Properties.Resources.EditIcon;
             //設定の初期化
             setting = new Setting();
+            LoadSetting();
+            this.FormClosing += delegate { SaveSetting(); };
+        }
+
+        /// <summary>設定ファイルのパス (実行ファイルと同じフォルダ)</summary>
+        private static string SettingPath
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "setting.xml"); }
         }
 
         /// <summary>
@@ -200,9 +209,8 @@ namespace BatchBuilderforWinRAR
             // Settings are written next to the executable, so the file location does not depend on
             // the current working directory at save time.
             XmlSerializer serializer = new XmlSerializer(typeof(Setting));
-            // FileMode.OpenOrCreate opens an existing file without truncating it, and creates the
-            // file when it is absent.
-            using (FileStream fileStream = new FileStream(Path.GetDirectoryName(Application.ExecutablePath) + "\\setting.xml", FileMode.OpenOrCreate))
+            // FileMode.Create truncates an existing file, so no tail of a longer old file is left.
+            using (FileStream fileStream = new FileStream(SettingPath, FileMode.Create))
             {
                 serializer.Serialize(fileStream, setting);
             }
@@ -212,13 +220,12 @@ namespace BatchBuilderforWinRAR
         /// </summary>
         private void LoadSetting()
         {
-            // This check and the open below use the bare name "setting.xml", so both resolve
-            // against the current working directory, not the executable folder used by
-            // SaveSetting. When no file is found, the defaults from the constructor stay in place.
-            if (File.Exists("setting.xml"))
+            // The file is looked for beside the executable, where SaveSetting writes it. When no
+            // file is found, the defaults from the constructor stay in place.
+            if (File.Exists(SettingPath))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(Setting));
-                using (FileStream fileStream = new FileStream("setting.xml", FileMode.Open))
+                using (FileStream fileStream = new FileStream(SettingPath, FileMode.Open))
                 {
                     // This replaces the static instance as a whole, so any reference to the old
                     // Setting object taken earlier keeps the old values.
@@ -321,7 +328,7 @@ namespace BatchBuilderforWinRAR
 
                 }
             }
-            else if (type == FileDirectoryFunction.Type.Volume)
+            else if (type == FileDirectoryFunction.Type.Drive)
             {
                 driveInfo = new DriveInfo(text);
                 // For a drive, this shows the total capacity of the volume, not the size of the

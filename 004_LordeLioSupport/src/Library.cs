@@ -27,7 +27,16 @@ namespace LordeLio.Support
                SHFILEINFO shFileInfo = new SHFILEINFO();
                // SHGFI_ICON together with SHGFI_SMALLICON asks for the small icon handle in hIcon;
                // a zero return means no information was found.
-               IntPtr type = SHGetFileInfo(path, 0, ref shFileInfo, (uint)Marshal.SizeOf(shFileInfo), SHGFI_ICON | SHGFI_SMALLICON);
+               IntPtr type;
+               try
+               {
+                  type = SHGetFileInfo(path, 0, ref shFileInfo, (uint)Marshal.SizeOf(shFileInfo), SHGFI_ICON | SHGFI_SMALLICON);
+               }
+               catch (DllNotFoundException)
+               {
+                  // shell32.dll のない環境ではアイコンなし
+                  return;
+               }
 
                if (type != IntPtr.Zero)
                {
