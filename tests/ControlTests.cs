@@ -10,8 +10,8 @@ public class ControlTests
 {
     class Flat : FlatButton
     {
-        public void Enter() { OnMouseEnter(EventArgs.Empty); }
-        public void Leave() { OnMouseLeave(EventArgs.Empty); }
+        public void HoverIn() { OnMouseEnter(EventArgs.Empty); }
+        public void HoverOut() { OnMouseLeave(EventArgs.Empty); }
     }
 
     [Fact]
@@ -19,12 +19,12 @@ public class ControlTests
     {
         Bitmap inImg = new Bitmap(4, 4), outImg = new Bitmap(4, 4);
         Flat b = new Flat { MouseIn = inImg, MouseOut = outImg };
-        b.Enter();
+        b.HoverIn();
         Assert.Same(inImg, b.Image);
-        b.Leave();
+        b.HoverOut();
         Assert.Same(outImg, b.Image);
         b.FlatStyle = FlatStyle.System;
-        b.Enter();
+        b.HoverIn();
         Assert.Same(outImg, b.Image);
         using (Bitmap bmp = new Bitmap(32, 32))
             b.DrawToBitmap(bmp, new Rectangle(0, 0, 32, 32));

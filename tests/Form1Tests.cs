@@ -49,7 +49,7 @@ public class Form1Tests
             Assert.True(Get<Button>(f, "button_pack_add").Enabled);
             Call(f, "button_pack_add_Click");
             Call(f, "button_pack_add_Click");
-            Assert.Equal(1, Get<ListView>(f, "listView_pack_input").Items.Count);
+            Assert.Single(Get<ListView>(f, "listView_pack_input").Items);
             Assert.Equal("1,234", Get<ListView>(f, "listView_pack_input").Items[0].SubItems[1].Text);
             Get<CheckBox>(f, "checkBox_pack_calc").Checked = true;
             input.Text = Path.Combine(dir, "sub");
@@ -60,10 +60,10 @@ public class Form1Tests
             Assert.False(Get<Button>(f, "button_pack_add").Enabled);
             Get<ListView>(f, "listView_pack_input").Items[0].Selected = true;
             Call(f, "button_pack_delete_Click");
-            Assert.Equal(1, Get<ListView>(f, "listView_pack_input").Items.Count);
+            Assert.Single(Get<ListView>(f, "listView_pack_input").Items);
             Assert.False(Get<CheckBox>(f, "checkBox_pack_one").Enabled);
             Call(f, "button_pack_trash_Click");
-            Assert.Equal(0, Get<ListView>(f, "listView_pack_input").Items.Count);
+            Assert.Empty(Get<ListView>(f, "listView_pack_input").Items);
         }
     }
 
@@ -151,7 +151,7 @@ public class Form1Tests
             Assert.True(Get<Button>(f, "button_unpack_add").Enabled);
             Call(f, "button_unpack_add_Click");
             Call(f, "button_unpack_add_Click");
-            Assert.Equal(1, Get<ListView>(f, "listView_unpack_input").Items.Count);
+            Assert.Single(Get<ListView>(f, "listView_unpack_input").Items);
             Get<ListView>(f, "listView_unpack_input").Items[0].Selected = true;
             using (Timer timer = new Timer { Interval = 50 })
             {
@@ -161,7 +161,7 @@ public class Form1Tests
             }
             Assert.Equal("secret", Get<ListView>(f, "listView_unpack_input").Items[0].SubItems[2].Text);
             Call(f, "button_unpack_delete_Click");
-            Assert.Equal(0, Get<ListView>(f, "listView_unpack_input").Items.Count);
+            Assert.Empty(Get<ListView>(f, "listView_unpack_input").Items);
         }
     }
 

@@ -93,10 +93,10 @@ public class SupportTests
         ControlFunction.AddTextSelectedItems_ListView(lv, "p", 2);
         ControlFunction.AddTextSelectedItems_ListView(lv, "q", 2);
         Assert.Equal("q", lv.Items[2].SubItems[1].Text);
-        Assert.Equal(1, lv.Items[1].SubItems.Count);
+        Assert.Single(lv.Items[1].SubItems);
         ControlFunction.RemoveSelectedItems_ListView(lv);
         Assert.Equal("b", lv.Items[0].Text);
-        Assert.Equal(1, lv.Items.Count);
+        Assert.Single(lv.Items);
 
         ListBox lb = new ListBox { SelectionMode = SelectionMode.MultiExtended };
         lb.Items.AddRange(new object[] { "one", "two", "three" });
