@@ -44,26 +44,27 @@ public class Form1Tests
         using (Form1 f = new Form1())
         {
             f.Show();
+            ListView list = Get<ListView>(f, "listView_pack_input");
             ComboBox input = Get<ComboBox>(f, "comboBox_pack_input");
             input.Text = file;
             Assert.True(Get<Button>(f, "button_pack_add").Enabled);
             Call(f, "button_pack_add_Click");
             Call(f, "button_pack_add_Click");
-            Assert.Single(Get<ListView>(f, "listView_pack_input").Items);
-            Assert.Equal("1,234", Get<ListView>(f, "listView_pack_input").Items[0].SubItems[1].Text);
+            Assert.Single(list.Items);
+            Assert.Equal("1,234", list.Items[0].SubItems[1].Text);
             Get<CheckBox>(f, "checkBox_pack_calc").Checked = true;
             input.Text = Path.Combine(dir, "sub");
             Call(f, "button_pack_add_Click");
-            Assert.Equal("10", Get<ListView>(f, "listView_pack_input").Items[1].SubItems[1].Text);
+            Assert.Equal("10", list.Items[1].SubItems[1].Text);
             Assert.True(Get<CheckBox>(f, "checkBox_pack_one").Enabled);
             input.Text = Path.Combine(dir, "none");
             Assert.False(Get<Button>(f, "button_pack_add").Enabled);
-            Get<ListView>(f, "listView_pack_input").Items[0].Selected = true;
+            list.Items[0].Selected = true;
             Call(f, "button_pack_delete_Click");
-            Assert.Single(Get<ListView>(f, "listView_pack_input").Items);
+            Assert.Single(list.Items);
             Assert.False(Get<CheckBox>(f, "checkBox_pack_one").Enabled);
             Call(f, "button_pack_trash_Click");
-            Assert.Empty(Get<ListView>(f, "listView_pack_input").Items);
+            Assert.Empty(list.Items);
         }
     }
 
@@ -89,7 +90,6 @@ public class Form1Tests
             Assert.Equal(@"D:\dir.rar", output.Text);
             CheckBox one = Get<CheckBox>(f, "checkBox_pack_one");
             one.Enabled = one.Checked = true;
-            Call(f, "button_pack_calc_Click");
             f.GetType().GetMethod("setOutput", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
             Assert.Equal(@"D:\dir\", output.Text);
             output.Text = "/";
@@ -146,22 +146,23 @@ public class Form1Tests
         {
             f.Show();
             Call(f, "toolStripButton_unpack_Click");
+            ListView list = Get<ListView>(f, "listView_unpack_input");
             ComboBox input = Get<ComboBox>(f, "comboBox_unpack_input");
             input.Text = archive;
             Assert.True(Get<Button>(f, "button_unpack_add").Enabled);
             Call(f, "button_unpack_add_Click");
             Call(f, "button_unpack_add_Click");
-            Assert.Single(Get<ListView>(f, "listView_unpack_input").Items);
-            Get<ListView>(f, "listView_unpack_input").Items[0].Selected = true;
+            Assert.Single(list.Items);
+            list.Items[0].Selected = true;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += Fill;
                 timer.Start();
                 Call(f, "button_unpack_password_Click");
             }
-            Assert.Equal("secret", Get<ListView>(f, "listView_unpack_input").Items[0].SubItems[2].Text);
+            Assert.Equal("secret", list.Items[0].SubItems[2].Text);
             Call(f, "button_unpack_delete_Click");
-            Assert.Empty(Get<ListView>(f, "listView_unpack_input").Items);
+            Assert.Empty(list.Items);
         }
     }
 
