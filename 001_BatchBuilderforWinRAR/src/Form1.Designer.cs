@@ -284,6 +284,7 @@ namespace BatchBuilderforWinRAR
             // 
             this.バージョン情報AToolStripMenuItem.Name = "バージョン情報AToolStripMenuItem";
             this.バージョン情報AToolStripMenuItem.Text = "バージョン情報(&A)";
+            this.バージョン情報AToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton_info_Click);
             // 
             // toolStrip1
             // 
@@ -355,6 +356,7 @@ namespace BatchBuilderforWinRAR
             this.toolStripButton_info.Name = "toolStripButton_info";
             this.toolStripButton_info.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_info.Text = "情報";
+            this.toolStripButton_info.Click += new System.EventHandler(this.toolStripButton_info_Click);
             // 
             // toolStripButton_exit
             // 

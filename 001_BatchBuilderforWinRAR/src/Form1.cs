@@ -855,5 +855,11 @@ namespace BatchBuilderforWinRAR
             // This clears only the collected command list. The inputs and settings are kept.
             listBox_batch.Items.Clear();
         }
+
+        private void toolStripButton_info_Click(object sender, EventArgs e)
+        {
+            //バージョン情報
+            using (info dialog = new info()) dialog.ShowDialog(this);
+        }
     }
 }
