@@ -248,6 +248,7 @@ namespace BatchBuilderforWinRAR
             // 
             this.終了XToolStripMenuItem.Name = "終了XToolStripMenuItem";
             this.終了XToolStripMenuItem.Text = "終了(&X)";
+            this.終了XToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton_exit_Click);
             // 
             // 編集EToolStripMenuItem
             // 
@@ -260,6 +261,7 @@ namespace BatchBuilderforWinRAR
             // 
             this.コマンドの追加AToolStripMenuItem.Name = "コマンドの追加AToolStripMenuItem";
             this.コマンドの追加AToolStripMenuItem.Text = "コマンドの追加(&A)";
+            this.コマンドの追加AToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton_add_Click);
             // 
             // ツールTToolStripMenuItem
             // 
@@ -272,6 +274,7 @@ namespace BatchBuilderforWinRAR
             // 
             this.オプションOToolStripMenuItem.Name = "オプションOToolStripMenuItem";
             this.オプションOToolStripMenuItem.Text = "オプション(&O)";
+            this.オプションOToolStripMenuItem.Click += new System.EventHandler(this.toolStripButton_custom_Click);
             // 
             // ヘルプHToolStripMenuItem
             // 
@@ -328,18 +331,21 @@ namespace BatchBuilderforWinRAR
             this.toolStripButton_add.Name = "toolStripButton_add";
             this.toolStripButton_add.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_add.Text = "追加";
+            this.toolStripButton_add.Click += new System.EventHandler(this.toolStripButton_add_Click);
             // 
             // toolStripButton_save
             // 
             this.toolStripButton_save.Name = "toolStripButton_save";
             this.toolStripButton_save.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_save.Text = "保存";
+            this.toolStripButton_save.Click += new System.EventHandler(this.toolStripButton_save_Click);
             // 
             // toolStripButton_run
             // 
             this.toolStripButton_run.Name = "toolStripButton_run";
             this.toolStripButton_run.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_run.Text = "実行";
+            this.toolStripButton_run.Click += new System.EventHandler(this.toolStripButton_run_Click);
             // 
             // toolStripSeparator1
             // 
@@ -350,6 +356,7 @@ namespace BatchBuilderforWinRAR
             this.toolStripButton_custom.Name = "toolStripButton_custom";
             this.toolStripButton_custom.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_custom.Text = "オプション";
+            this.toolStripButton_custom.Click += new System.EventHandler(this.toolStripButton_custom_Click);
             // 
             // toolStripButton_info
             // 
@@ -363,6 +370,7 @@ namespace BatchBuilderforWinRAR
             this.toolStripButton_exit.Name = "toolStripButton_exit";
             this.toolStripButton_exit.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.toolStripButton_exit.Text = "終了";
+            this.toolStripButton_exit.Click += new System.EventHandler(this.toolStripButton_exit_Click);
             // 
             // tabControl_pack
             // 
@@ -666,6 +674,7 @@ namespace BatchBuilderforWinRAR
             this.button_pack_sfx.Size = new System.Drawing.Size(72, 24);
             this.button_pack_sfx.TabIndex = 27;
             this.button_pack_sfx.Text = "SFX 設定";
+            this.button_pack_sfx.Click += new System.EventHandler(this.button_pack_sfx_Click);
             this.button_pack_sfx.UseVisualStyleBackColor = true;
             // 
             // groupBox_pack_method
@@ -821,6 +830,7 @@ namespace BatchBuilderforWinRAR
             this.comboBox_pack_divide_size.Name = "comboBox_pack_divide_size";
             this.comboBox_pack_divide_size.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_pack_divide_size.Enabled = false;
+            this.comboBox_pack_divide_size.SelectedIndex = 2;
             this.comboBox_pack_divide_size.Size = new System.Drawing.Size(150, 20);
             this.comboBox_pack_divide_size.TabIndex = 39;
             // 
@@ -1667,7 +1677,7 @@ namespace BatchBuilderforWinRAR
             this.checkBox_unpack_advanced_miscellaneous_check.Name = "checkBox_unpack_advanced_miscellaneous_check";
             this.checkBox_unpack_advanced_miscellaneous_check.Size = new System.Drawing.Size(280, 18);
             this.checkBox_unpack_advanced_miscellaneous_check.TabIndex = 119;
-            this.checkBox_unpack_advanced_miscellaneous_check.Text = "展開後にテスト";
+            this.checkBox_unpack_advanced_miscellaneous_check.Text = "認証情報を確認";
             this.checkBox_unpack_advanced_miscellaneous_check.UseVisualStyleBackColor = true;
             // 
             // groupBox_unpack_error
@@ -1737,6 +1747,7 @@ namespace BatchBuilderforWinRAR
             this.button_pack_batch_delete.Size = new System.Drawing.Size(64, 24);
             this.button_pack_batch_delete.TabIndex = 126;
             this.button_pack_batch_delete.Text = "削除";
+            this.button_pack_batch_delete.Click += new System.EventHandler(this.button_pack_batch_delete_Click);
             this.button_pack_batch_delete.UseVisualStyleBackColor = true;
             // 
             // button_pack_batch_clear

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -9,6 +11,8 @@ using LordeLio.Archiver;
 using LordeLio.Control;
 using static LordeLio.Support.Library;
 using Encoding = System.Text.Encoding;
+using Pack = LordeLio.WinRAR.Compression;
+using Unpack = LordeLio.WinRAR.Uncompression;
 
 namespace BatchBuilderforWinRAR
 {
@@ -860,6 +864,214 @@ namespace BatchBuilderforWinRAR
         {
             //バージョン情報
             using (info dialog = new info()) dialog.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// 現在のモードの設定からコマンドを作成し、バッチに追加
+        /// </summary>
+        private void toolStripButton_add_Click(object sender, EventArgs e)
+        {
+            List<string> lines = tabControl_pack.Visible ? BuildPackCommand() : BuildUnpackCommand();
+            if (lines != null)
+            {
+                listBox_batch.Items.AddRange(lines.ToArray());
+            }
+        }
+
+        /// <summary>
+        /// 圧縮コマンドの作成 (パスワードが一致しない時は null)
+        /// </summary>
+        private List<string> BuildPackCommand()
+        {
+            // A mismatch is refused; the two boxes already show it in the error colour.
+            string key = CharacterFunction.Password.SetPasswordTextBoxConform(textBox_pack_pass, textBox_pack_pass_conform);
+            if (listView_pack_input.Items.Count == 0 || (checkBox_pack_pass.Checked && key == null))
+            {
+                return null;
+            }
+            List<string> input = new List<string>();
+            foreach (ListViewItem item in listView_pack_input.Items)
+            {
+                input.Add(item.Text);
+            }
+            Pack.FileFormat format = radioButton_pack_format_rar.Checked
+                ? (checkBox_pack_format_sfx.Checked ? Pack.FileFormat.SFXRAR : Pack.FileFormat.RAR)
+                : (checkBox_pack_format_sfx.Checked ? Pack.FileFormat.SFXZIP : Pack.FileFormat.ZIP);
+            Pack.Compress compress = new Pack.Compress(setting.WinRARPath, input, comboBox_pack_output.Text, format, checkBox_pack_one.Enabled && checkBox_pack_one.Checked);
+
+            //形式
+            compress.command.Add(new Pack.ComressionLevel((byte)comboBox_pack_method.SelectedIndex));
+            if (groupBox_pack_rr.Enabled && checkBox_pack_rr.Checked)
+            {
+                uint sector;
+                uint.TryParse(textBox_pack_rr.Text, out sector);
+                compress.command.Add(radioButton_pack_rr_percent.Checked
+                    ? new Pack.RecoveryRecord(Pack.RecoveryRecord.Method.Percent, (uint)numericUpDown_pack_rr.Value)
+                    : new Pack.RecoveryRecord(Pack.RecoveryRecord.Method.Sector, sector));
+            }
+            if (groupBox_pack_devide.Enabled && comboBox_pack_divide_format.Text.Length != 0)
+            {
+                // A listed name is a template (FD, ZIP, CD650, CD700); digits are a size in the chosen unit.
+                int templete = comboBox_pack_divide_format.Items.IndexOf(comboBox_pack_divide_format.Text);
+                uint size;
+                if (templete >= 0)
+                {
+                    compress.command.Add(new Pack.Division((Pack.Division.Default)templete, checkBox_pack_divide_old.Checked, checkBox_pack_divide_stop.Checked));
+                }
+                else if (uint.TryParse(comboBox_pack_divide_format.Text, out size))
+                {
+                    compress.command.Add(new Pack.Division((Pack.Division.Unit)comboBox_pack_divide_size.SelectedIndex, size, checkBox_pack_divide_old.Checked, checkBox_pack_divide_stop.Checked));
+                }
+            }
+            //コメント
+            if (checkBox_pack_comment.Checked)
+            {
+                compress.command.Add(new Pack.Comment(textBox_pack_comment.Text, comboBox_pack_comment_encode_out.Text));
+            }
+            //セキュリティ
+            if (checkBox_pack_pass.Checked)
+            {
+                compress.command.Add(new Pack.Password(key, checkBox_pack_pass_file.Checked));
+            }
+            if (groupBox_pack_ntfs.Enabled)
+            {
+                compress.command.Add(new Pack.NTFS(checkBox_pack_ntfs_store_security.Checked, checkBox_pack_ntfs_store_stream.Checked));
+            }
+            if (groupBox_pack_authenticity.Enabled)
+            {
+                compress.command.Add(new Pack.Authenticity(checkBox_pack_authenticity.Checked));
+            }
+            //保存 (リストは 最高 から なし の順)
+            if (groupBox_pack_storetime.Enabled)
+            {
+                compress.command.Add(new Pack.FileTime((Pack.FileTime.Modification)(4 - comboBox_pack_storetime_tsm.SelectedIndex),
+                    (Pack.FileTime.Creation)(4 - comboBox_pack_storetime_tsc.SelectedIndex), (Pack.FileTime.Access)(4 - comboBox_pack_storetime_tsa.SelectedIndex)));
+            }
+            compress.command.Add(new Pack.Paths((Pack.Paths.Method)comboBox_pack_path.SelectedIndex));
+            if (checkBox_pack_format_sfx.Checked)
+            {
+#pragma warning disable CS0618 // SFX is marked incomplete; the module and the two files are all it is given here.
+                compress.command.Add(new Pack.SFX(format, ico_path, img_path));
+#pragma warning restore CS0618
+            }
+
+            List<string> lines = compress.Build();
+            if (lines != null && checkBox_pack_clear.Checked)
+            {
+                button_pack_trash_Click(this, EventArgs.Empty);
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// 解凍コマンドの作成
+        /// </summary>
+        private List<string> BuildUnpackCommand()
+        {
+            if (listView_unpack_input.Items.Count == 0)
+            {
+                return null;
+            }
+            List<string> input = new List<string>();
+            List<string> passwords = new List<string>();
+            foreach (ListViewItem item in listView_unpack_input.Items)
+            {
+                input.Add(item.Text);
+                passwords.Add(item.SubItems.Count > 2 ? item.SubItems[2].Text : "");
+            }
+            Unpack.GeneralMiscellaneous miscellaneous = new Unpack.GeneralMiscellaneous(passwords, checkBox_unpack_miscellaneous_subfolder.Checked,
+                checkBox_unpack_miscellaneous_broken.Checked, (uint)numericUpDown_unpack_miscellaneous_subfolder_setting_limit.Value);
+            Unpack.Uncompress uncompress = new Unpack.Uncompress(setting.WinRARPath, input, comboBox_unpack_output.Text, miscellaneous, radioButton_unpack_filepath_ignore.Checked);
+
+            uncompress.command.Add(new Unpack.Overwrite(radioButton_unpack_overwrite_noask.Checked ? Unpack.Overwrite.OverwriteMode.NoAsk
+                : radioButton_unpack_overwrite_skip.Checked ? Unpack.Overwrite.OverwriteMode.Skip
+                : radioButton_unpack_overwrite_rename.Checked ? Unpack.Overwrite.OverwriteMode.Rename : Unpack.Overwrite.OverwriteMode.Ask));
+            uncompress.command.Add(new Unpack.Update(radioButton_unpack_update_extract.Checked ? Unpack.Update.UpdateMode.Update
+                : radioButton_unpack_update_replace.Checked ? Unpack.Update.UpdateMode.Fresh : Unpack.Update.UpdateMode.Replace));
+            uncompress.command.Add(new Unpack.Paths(radioButton_unpack_filepath_absolute.Checked ? Unpack.Paths.PathsMode.Absolute
+                : radioButton_unpack_filepath_ignore.Checked ? Unpack.Paths.PathsMode.No : Unpack.Paths.PathsMode.Full));
+            uncompress.command.Add(new Unpack.FileTime(checkBox_unpack_filetime_setmodification.Checked, checkBox_unpack_filetime_creation.Checked, checkBox_unpack_filetime_access.Checked));
+            uncompress.command.Add(new Unpack.Attribute(checkBox_unpack_attribute_clear.Checked, checkBox_unpack_attribute_security.Checked, checkBox_unpack_attribute_compressed.Checked));
+            uncompress.command.Add(new Unpack.AdvancedMiscellaneous(checkBox_unpack_advanced_miscellaneous_check.Checked, checkBox_unpack_advanced_miscellaneous_yes.Checked));
+            if (checkBox_unpack_error.Checked)
+            {
+                uncompress.command.Add(new Unpack.ErrorLog(textBox_unpack_error.Text));
+            }
+
+            List<string> lines = uncompress.Build();
+            if (lines != null && checkBox_unpack_clear.Checked)
+            {
+                listView_unpack_input.Items.Clear();
+            }
+            return lines;
+        }
+
+        private void button_pack_batch_delete_Click(object sender, EventArgs e)
+        {
+            ControlFunction.RemoveSelectedItems_ListBox(listBox_batch);
+        }
+
+        /// <summary>
+        /// バッチファイルに保存
+        /// </summary>
+        private void toolStripButton_save_Click(object sender, EventArgs e)
+        {
+            openFileDialog_pack_file.Filter = "バッチファイル(*.bat)|*.bat";
+            openFileDialog_pack_file.CheckFileExists = false;
+            if (openFileDialog_pack_file.ShowDialog() == DialogResult.OK)
+            {
+                ControlFunction.OutWriteItemsText_ListBox(listBox_batch, openFileDialog_pack_file.FileName, false, (int)LordeLio.Support.Library.Encoding.Shift_JIS);
+            }
+        }
+
+        /// <summary>
+        /// バッチをコマンドインタプリタで実行
+        /// </summary>
+        private void toolStripButton_run_Click(object sender, EventArgs e)
+        {
+            string batch = Path.Combine(Path.GetTempPath(), "BatchBuilderforWinRAR.bat");
+            ControlFunction.OutWriteItemsText_ListBox(listBox_batch, batch, false, (int)LordeLio.Support.Library.Encoding.Shift_JIS);
+            Process.Start(new ProcessStartInfo("cmd", "/c \"" + batch + "\"") { UseShellExecute = false });
+        }
+
+        /// <summary>
+        /// WinRAR の場所を設定
+        /// </summary>
+        private void toolStripButton_custom_Click(object sender, EventArgs e)
+        {
+            openFileDialog_pack_file.Filter = "WinRAR(WinRAR.exe)|WinRAR.exe|EXE形式(*.exe)|*.exe";
+            openFileDialog_pack_file.CheckFileExists = true;
+            openFileDialog_pack_file.FileName = setting.WinRARPath;
+            if (openFileDialog_pack_file.ShowDialog() == DialogResult.OK)
+            {
+                setting.WinRARPath = openFileDialog_pack_file.FileName;
+            }
+        }
+
+        /// <summary>
+        /// 自己解凍アーカイブのアイコン(*.ico)または背景画像を設定
+        /// </summary>
+        private void button_pack_sfx_Click(object sender, EventArgs e)
+        {
+            openFileDialog_pack_file.Filter = "アイコン(*.ico)|*.ico|画像(*.bmp;*.gif;*.jpg;*.png)|*.bmp;*.gif;*.jpg;*.png";
+            openFileDialog_pack_file.CheckFileExists = true;
+            if (openFileDialog_pack_file.ShowDialog() == DialogResult.OK)
+            {
+                if (Path.GetExtension(openFileDialog_pack_file.FileName).ToLower() == ".ico")
+                {
+                    ico_path = openFileDialog_pack_file.FileName;
+                }
+                else
+                {
+                    img_path = openFileDialog_pack_file.FileName;
+                }
+            }
+        }
+
+        private void toolStripButton_exit_Click(object sender, EventArgs e)
+        {
+            //終了 (設定は FormClosing で保存)
+            Close();
         }
     }
 }

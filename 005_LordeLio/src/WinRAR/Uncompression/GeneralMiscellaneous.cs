@@ -42,7 +42,7 @@ namespace LordeLio.WinRAR.Uncompression
 				return new ZIP(filename);
 			else if (extension == ".7Z")
 				return new SevenZIP(filename);
-			else if (extension == ".TAR" || extension == ".BZ2" || extension == ".GZ" || extension == ".Z" || extension == ".TAZ" || extension == ".TGA" || extension == ".TAR.BZ2")
+			else if (extension == ".TAR" || extension == ".BZ2" || extension == ".GZ" || extension == ".Z" || extension == ".TAZ" || extension == ".TGZ" || extension == ".TAR.BZ2")
 				return new TAR(filename);
 			else if (extension == ".CAB")
 				return new CAB(filename);
