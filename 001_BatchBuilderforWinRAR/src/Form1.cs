@@ -1018,6 +1018,7 @@ namespace BatchBuilderforWinRAR
         {
             openFileDialog_pack_file.Filter = "バッチファイル(*.bat)|*.bat";
             openFileDialog_pack_file.CheckFileExists = false;
+            openFileDialog_pack_file.FileName = "";
             if (openFileDialog_pack_file.ShowDialog() == DialogResult.OK)
             {
                 ControlFunction.OutWriteItemsText_ListBox(listBox_batch, openFileDialog_pack_file.FileName, false, (int)LordeLio.Support.Library.Encoding.Shift_JIS);
@@ -1041,7 +1042,6 @@ namespace BatchBuilderforWinRAR
         {
             openFileDialog_pack_file.Filter = "WinRAR(WinRAR.exe)|WinRAR.exe|EXE形式(*.exe)|*.exe";
             openFileDialog_pack_file.CheckFileExists = true;
-            openFileDialog_pack_file.FileName = setting.WinRARPath;
             if (openFileDialog_pack_file.ShowDialog() == DialogResult.OK)
             {
                 setting.WinRARPath = openFileDialog_pack_file.FileName;
