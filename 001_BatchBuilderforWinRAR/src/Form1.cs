@@ -1001,7 +1001,7 @@ namespace BatchBuilderforWinRAR
             List<string> lines = uncompress.Build();
             if (lines != null && checkBox_unpack_clear.Checked)
             {
-                listView_unpack_input.Items.Clear();
+                button_unpack_clear_Click(this, EventArgs.Empty);
             }
             return lines;
         }
