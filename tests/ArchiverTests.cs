@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using LordeLio.Archiver;
 using Xunit;
@@ -105,7 +104,7 @@ public class ArchiverTests
             };
             f.Show();
             timer.Start();
-            f.GetType().GetMethod("toolStripButton_info_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+            Form1Tests.Call(f, "toolStripButton_info_Click");
         }
         Assert.Equal(7, count);
         Assert.StartsWith("TAR32.DLL Version : ", tar);

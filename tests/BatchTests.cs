@@ -10,18 +10,16 @@ using BatchBuilderforWinRAR;
 using LordeLio.WinRAR.Compression;
 using LordeLio.WinRAR.Uncompression;
 using Xunit;
+using static Form1Tests;
 using Timer = System.Windows.Forms.Timer;
 using UnpackFileTime = LordeLio.WinRAR.Uncompression.FileTime;
 using UnpackPaths = LordeLio.WinRAR.Uncompression.Paths;
 
 public class BatchTests
 {
-    const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
     static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
 
-    static T Get<T>(object o, string name) { return Get<T>(o.GetType(), o, name); }
-    static T Get<T>(Type type, object o, string name) { return (T)type.GetField(name, Any).GetValue(o); }
-    static void Call(Form f, string name) { f.GetType().GetMethod(name, Any).Invoke(f, new object[] { f, EventArgs.Empty }); }
+    static T DialogField<T>(FileDialog dialog, string name) { return (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog); }
 
     /// <summary>Runs the action while a timer calls answer until it returns true (it answers a modal dialog).</summary>
     static void Answering(Func<bool> answer, Action action)
@@ -39,9 +37,9 @@ public class BatchTests
     {
         return () =>
         {
-            if (!Get<Form>(typeof(FileDialog), dialog, "form").Visible) return false;
-            Get<ComboBox>(typeof(FileDialog), dialog, "fileNameComboBox").Text = file;
-            Get<Button>(typeof(FileDialog), dialog, "openSaveButton").PerformClick();
+            if (!DialogField<Form>(dialog, "form").Visible) return false;
+            DialogField<ComboBox>(dialog, "fileNameComboBox").Text = file;
+            DialogField<Button>(dialog, "openSaveButton").PerformClick();
             return true;
         };
     }
@@ -59,9 +57,10 @@ public class BatchTests
         };
     }
 
-    static string TempDir()
+    /// <summary>A new temporary folder holding a.txt, b.txt and docs/c.txt.</summary>
+    static string InputDir()
     {
-        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        string dir = TempDir();
         Directory.CreateDirectory(Path.Combine(dir, "docs"));
         File.WriteAllText(Path.Combine(dir, "a.txt"), "hello\n");
         File.WriteAllText(Path.Combine(dir, "b.txt"), "bye\n");
@@ -94,7 +93,7 @@ public class BatchTests
     [Fact]
     public void AddCommand_PacksWithPasswordAndRecoveryRecord_RefusingAMismatch()
     {
-        string dir = TempDir();
+        string dir = InputDir();
         using (Form1 f = PackForm(dir, "a.txt", "b.txt", "docs"))
         {
             ListBox batch = Get<ListBox>(f, "listBox_batch");
@@ -116,7 +115,7 @@ public class BatchTests
     [Fact]
     public void AddCommand_UnpacksEachArchiveIntoTheOutput()
     {
-        string dir = TempDir();
+        string dir = InputDir();
         using (Form1 f = PackForm(dir))
         {
             UnpackMode(f, Path.Combine(dir, "a.txt"), dir);
@@ -158,7 +157,7 @@ public class BatchTests
     [Fact]
     public void Run_PacksAndExtractsThroughTheInterpreter()
     {
-        string dir = TempDir();
+        string dir = InputDir();
         string log = Path.Combine(dir, "winrar.log");
         Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
         Environment.SetEnvironmentVariable("WINRAR_LOG", log);
@@ -179,7 +178,7 @@ public class BatchTests
     [Fact]
     public void MissingOutputFolder_NotifyMakesItNowOrWritesMdLines()
     {
-        string dir = TempDir();
+        string dir = InputDir();
         using (Form1 f = PackForm(dir))
         {
             UnpackMode(f, Path.Combine(dir, "a.txt"), Path.Combine(dir, "now"));
@@ -211,7 +210,7 @@ public class BatchTests
     [Fact]
     public void SfxFiles_AreGivenToTheSfxCommand()
     {
-        string dir = TempDir();
+        string dir = InputDir();
         File.WriteAllBytes(Path.Combine(dir, "i.ico"), new byte[1]);
         File.WriteAllBytes(Path.Combine(dir, "back.png"), new byte[1]);
         Form1.ico_path = Form1.img_path = null;
@@ -263,7 +262,7 @@ public class BatchTests
     [Fact]
     public void Compress_OneArchivePerInputNamedByFormat()
     {
-        string dir = TempDir() + "/";
+        string dir = InputDir() + "/";
         var inputs = new List<string> { dir + "a.txt", dir + "docs" };
         Assert.Equal(new[] { "\"rar\" A -M3 \"" + dir + "a.zip\" \"" + dir + "a.txt\"", "\"rar\" A -M3 \"" + dir + "docs\"" },
             Build(new Compress("rar", inputs, dir, FileFormat.SFXZIP, true)));
@@ -296,7 +295,7 @@ public class BatchTests
     [Fact]
     public void GeneralMiscellaneous_ExtractsToSubfolderWhenTopLevelExceedsTheLimit()
     {
-        string dir = TempDir();
+        string dir = InputDir();
         foreach (string type in new[] { "zip", "tgz" })
         {
             using (Process p = Process.Start(new ProcessStartInfo("bsdtar", "-a -cf t." + type + " a.txt b.txt docs") { WorkingDirectory = dir, UseShellExecute = false }))
