@@ -57,7 +57,7 @@ public class RarTests
         var files = info.getFileDataList();
         Assert.Equal(new[] { "a.txt", "dir", "b.bin" }, files.Select(f => f.FILENAME));
         Assert.Equal("ABCDEF", files[0].CRC);
-        Assert.Equal("2009/06/15 13:45:10", files[0].FTIME);
+        Assert.Equal("2009/06/15 13:45:20", files[0].FTIME);
         Assert.Equal(3UL, files[0].PackSize);
         Assert.Equal(10UL, files[0].UnpackSize);
         Assert.Equal("標準", files[0].METHOD);

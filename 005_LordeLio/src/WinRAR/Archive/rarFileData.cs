@@ -64,7 +64,7 @@ namespace LordeLio.WinRAR.Archive
                 // The six loops below share mask, which moves down one bit per step starting at
                 // bit 31. Their widths of 7, 4, 5, 5, 6 and 5 bits use all 32 bits, so the loops
                 // must stay in this order. The fields are year, month, day, hour, minute and the
-                // last five bits, which are printed as stored.
+                // last five bits, which hold the seconds divided by two.
                 UInt32 mask = 0x80000000;
 
                 count = 0x40;
@@ -144,7 +144,7 @@ namespace LordeLio.WinRAR.Archive
                     count = (byte)(count >> 1);
                     mask = mask >> 1;
                 }
-                sb.Append(sublong.ToString().PadLeft(2, '0'));
+                sb.Append((sublong * 2).ToString().PadLeft(2, '0'));
 
                 return sb.ToString();
             } //--get
