@@ -138,6 +138,20 @@ public class Form1Tests
     }
 
     [Fact]
+    public void HidePassword_MasksOrShowsBothBoxes()
+    {
+        using (Form1 f = new Form1())
+        {
+            f.Show();
+            Get<CheckBox>(f, "checkBox_pack_pass_hide").Checked = false;
+            Assert.Equal('\0', Get<TextBox>(f, "textBox_pack_pass").PasswordChar);
+            Assert.Equal('\0', Get<TextBox>(f, "textBox_pack_pass_conform").PasswordChar);
+            Get<CheckBox>(f, "checkBox_pack_pass_hide").Checked = true;
+            Assert.Equal('*', Get<TextBox>(f, "textBox_pack_pass_conform").PasswordChar);
+        }
+    }
+
+    [Fact]
     public void UnpackInput_AddsArchivesAndSetsPasswords()
     {
         string archive = Path.Combine(TempDir(), "x.ZIP");
@@ -156,7 +170,7 @@ public class Form1Tests
             list.Items[0].Selected = true;
             using (Timer timer = new Timer { Interval = 50 })
             {
-                timer.Tick += Fill;
+                timer.Tick += (s, e) => Fill();
                 timer.Start();
                 Call(f, "button_unpack_password_Click");
             }
@@ -166,10 +180,11 @@ public class Form1Tests
         }
     }
 
-    static void Fill(object sender, EventArgs e)
+    internal static bool Fill()
     {
         foreach (Form form in Application.OpenForms)
-            if (form is pass p && p.Visible) { p.textBox_pass.Text = "secret"; p.AcceptButton.PerformClick(); return; }
+            if (form is pass p && p.Visible) { p.textBox_pass.Text = "secret"; p.AcceptButton.PerformClick(); return true; }
+        return false;
     }
 
     [Fact]

@@ -1059,6 +1059,7 @@ namespace BatchBuilderforWinRAR
             this.checkBox_pack_pass_hide.TabIndex = 60;
             this.checkBox_pack_pass_hide.Text = "パスワードを隠す";
             this.checkBox_pack_pass_hide.UseVisualStyleBackColor = true;
+            this.checkBox_pack_pass_hide.CheckedChanged += new System.EventHandler(this.checkBox_pack_pass_hide_CheckedChanged);
             // 
             // groupBox_pack_authenticity
             // 

@@ -840,6 +840,11 @@ namespace BatchBuilderforWinRAR
             CharacterFunction.Password.ChangeTextBoxBackColor(textBox_pack_pass, textBox_pack_pass_conform, Color.LightGreen, Color.LightCoral);
         }
 
+        private void checkBox_pack_pass_hide_CheckedChanged(object sender, EventArgs e)
+        {
+            CharacterFunction.Password.SettingPassChar(textBox_pack_pass, textBox_pack_pass_conform, checkBox_pack_pass_hide.Checked, '*');
+        }
+
         private void button_unpack_error_Click(object sender, EventArgs e)
         {
             openFileDialog_pack_file.Filter = "TXT形式(*.txt)|*.txt" + "|LOG形式(*.log)|*.log" + "|すべてのファイル(*.*)|*.*";
