@@ -128,6 +128,24 @@ public class BatchTests
     }
 
     [Fact]
+    public void AddCommand_GivesAPasswordOnlyToTheArchiveThatHasOne()
+    {
+        string dir = InputDir();
+        using (Form1 f = PackForm(dir))
+        {
+            UnpackMode(f, Path.Combine(dir, "a.txt"), dir);
+            Get<ComboBox>(f, "comboBox_unpack_input").Text = Path.Combine(dir, "b.txt");
+            Call(f, "button_unpack_add_Click");
+            Get<ListView>(f, "listView_unpack_input").Items[0].Selected = true;
+            Answering(Fill, () => Call(f, "button_unpack_password_Click"));
+            Call(f, "toolStripButton_add_Click");
+            string x = "\"" + Form1.setting.WinRARPath + "\" X -TSM- ";
+            Assert.Equal(new[] { x + "-P\"secret\" \"" + dir + "/a.txt\" \"" + dir + "\"", x + "\"" + dir + "/b.txt\" \"" + dir + "\"" },
+                Get<ListBox>(f, "listBox_batch").Items.Cast<string>());
+        }
+    }
+
+    [Fact]
     public void BatchList_DeletesTheSelectedLines()
     {
         using (Form1 f = new Form1())
@@ -296,15 +314,16 @@ public class BatchTests
     public void GeneralMiscellaneous_ExtractsToSubfolderWhenTopLevelExceedsTheLimit()
     {
         string dir = InputDir();
+        var none = new List<string> { "" };
         foreach (string type in new[] { "zip", "tgz" })
         {
             using (Process p = Process.Start(new ProcessStartInfo("bsdtar", "-a -cf t." + type + " a.txt b.txt docs") { WorkingDirectory = dir, UseShellExecute = false }))
                 p.WaitForExit();
             string archive = Path.Combine(dir, "t." + type);
-            Assert.Equal("-AD -BK ", new GeneralMiscellaneous(null, true, true, 2).getCommand(archive));
-            Assert.Equal("", new GeneralMiscellaneous(null, true, false, 3).getCommand(archive));
+            Assert.Equal("-AD -BK ", new GeneralMiscellaneous(none, true, true, 2).getCommand(archive, 0));
+            Assert.Equal("", new GeneralMiscellaneous(none, true, false, 3).getCommand(archive, 0));
         }
-        Assert.Equal("-AD ", new GeneralMiscellaneous(null, true, false, 3).getCommand(Path.Combine(dir, "a.txt")));
-        Assert.Equal("", new GeneralMiscellaneous(null, false, false, 0).getCommand(Path.Combine(dir, "a.txt")));
+        Assert.Equal("-AD ", new GeneralMiscellaneous(none, true, false, 3).getCommand(Path.Combine(dir, "a.txt"), 0));
+        Assert.Equal("", new GeneralMiscellaneous(none, false, false, 0).getCommand(Path.Combine(dir, "a.txt"), 0));
     }
 }

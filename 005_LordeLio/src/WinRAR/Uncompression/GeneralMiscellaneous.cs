@@ -9,7 +9,7 @@ namespace LordeLio.WinRAR.Uncompression
 	/// </summary>
 	public sealed class GeneralMiscellaneous
 	{
-		private List<string> InputFiles;			// 一度に開く
+		private List<string> Passwords;			// アーカイブごとのパスワード
 		private bool SubFolder = true;			// フォルダ内のサブフォルダを展開
 		private bool Broken;					// 破損ファイルを残す
 		private uint Count;						// サブフォルダの再帰の深さ
@@ -19,7 +19,7 @@ namespace LordeLio.WinRAR.Uncompression
 		/// </summary>
 		public GeneralMiscellaneous(List<string> list, bool sub, bool broken, uint count)
 		{
-			InputFiles = list;
+			Passwords = list;
 			SubFolder = sub;
 			Broken = broken;
 			Count = count;
@@ -58,8 +58,9 @@ namespace LordeLio.WinRAR.Uncompression
 		/// WinRAR解凍時の実コマンドを取得します。
 		/// </summary>
 		/// <param name="path">パス。</param>
+		/// <param name="index">パスワードリストでの位置。</param>
 		/// <returns>WinRAR解凍時の実コマンド。</returns>
-		public string getCommand(string path)
+		public string getCommand(string path, int index)
 		{
 			System.Text.StringBuilder str = new System.Text.StringBuilder();
 			
@@ -83,6 +84,10 @@ namespace LordeLio.WinRAR.Uncompression
 			// 破損ファイルを保持する設定
 			if (Broken)
 				str.Append("-BK ");
+			
+			// パスワードのある行だけ、その書庫のパスワードを指定
+			if (Passwords[index].Length != 0)
+				str.Append(new LordeLio.WinRAR.Compression.Password(Passwords[index], false).getCommand());
 			
 			return str.ToString();
 		}

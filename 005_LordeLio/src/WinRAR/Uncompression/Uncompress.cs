@@ -69,7 +69,7 @@ namespace LordeLio.WinRAR.Uncompression
 				{
 					str.Remove(0, str.Length);						// 初期化
 					
-					str.Append(Miscellaneous.getCommand(InputFiles[i]));
+					str.Append(Miscellaneous.getCommand(InputFiles[i], i));
 					
 					str.Append("\"" + InputFiles[i] + "\" ");		// ファイル
 					// The destination goes last, after the archive name; Output is used as given,
