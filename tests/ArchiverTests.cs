@@ -86,25 +86,22 @@ public class ArchiverTests
         int count = -1;
         string tar = null;
         using (var f = new BatchBuilderforWinRAR.Form1())
-        using (var timer = new Timer { Interval = 50 })
         {
-            timer.Tick += (s, e) =>
+            f.Show();
+            Dialogs.Answering(() =>
             {
                 foreach (Form form in Application.OpenForms)
                     if (form is BatchBuilderforWinRAR.info dialog && dialog.Visible)
                     {
-                        timer.Stop();
                         ((Button)dialog.Controls["button_dll"]).PerformClick();
                         var list = (ListBox)dialog.Controls["listBox_dll"];
                         count = list.Items.Count;
                         tar = (string)list.Items[5];
                         dialog.Close();
-                        return;
+                        return true;
                     }
-            };
-            f.Show();
-            timer.Start();
-            Form1Tests.Call(f, "toolStripButton_info_Click");
+                return false;
+            }, () => Form1Tests.Call(f, "toolStripButton_info_Click"));
         }
         Assert.Equal(7, count);
         Assert.StartsWith("TAR32.DLL Version : ", tar);

@@ -10,8 +10,8 @@ using BatchBuilderforWinRAR;
 using LordeLio.WinRAR.Compression;
 using LordeLio.WinRAR.Uncompression;
 using Xunit;
+using static Dialogs;
 using static Form1Tests;
-using Timer = System.Windows.Forms.Timer;
 using UnpackFileTime = LordeLio.WinRAR.Uncompression.FileTime;
 using UnpackPaths = LordeLio.WinRAR.Uncompression.Paths;
 
@@ -20,17 +20,6 @@ public class BatchTests
     static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
 
     static T DialogField<T>(FileDialog dialog, string name) { return (T)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog); }
-
-    /// <summary>Runs the action while a timer calls answer until it returns true (it answers a modal dialog).</summary>
-    static void Answering(Func<bool> answer, Action action)
-    {
-        using (var timer = new Timer { Interval = 50 })
-        {
-            timer.Tick += (s, e) => { if (answer()) timer.Stop(); };
-            timer.Start();
-            action();
-        }
-    }
 
     /// <summary>Picks file in Mono's file dialog once it shows.</summary>
     static Func<bool> Pick(FileDialog dialog, string file)

@@ -28,4 +28,15 @@ static class Dialogs
         }
         return closed;
     }
+
+    /// <summary>Runs the action while a timer calls answer until it returns true (it answers a modal dialog).</summary>
+    public static void Answering(Func<bool> answer, Action action)
+    {
+        using (var timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += (s, e) => { if (answer()) timer.Stop(); };
+            timer.Start();
+            action();
+        }
+    }
 }

@@ -168,12 +168,7 @@ public class Form1Tests
             Call(f, "button_unpack_add_Click");
             Assert.Single(list.Items);
             list.Items[0].Selected = true;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) => Fill();
-                timer.Start();
-                Call(f, "button_unpack_password_Click");
-            }
+            Dialogs.Answering(Fill, () => Call(f, "button_unpack_password_Click"));
             Assert.Equal("secret", list.Items[0].SubItems[2].Text);
             Call(f, "button_unpack_delete_Click");
             Assert.Empty(list.Items);
