@@ -185,12 +185,13 @@ public class Form1Tests
     [Fact]
     public void Settings_SurviveARestart()
     {
-        using (Form1 f = new Form1())
-        {
-            Form1.setting.WinRARPath = "/opt/rar/winrar-" + Guid.NewGuid();
-            f.Show();
-            f.Close();
-        }
+        foreach (string path in new[] { "/opt/rar/" + new string('x', 300), "/opt/rar/winrar-" + Guid.NewGuid() })
+            using (Form1 f = new Form1())
+            {
+                Form1.setting.WinRARPath = path;
+                f.Show();
+                f.Close();
+            }
         string saved = Form1.setting.WinRARPath;
         Form1.setting = null;
         using (Form1 f = new Form1())

@@ -427,8 +427,7 @@ namespace BatchBuilderforWinRAR
         {
             //選択されているところのindexを取得
             ListView.SelectedIndexCollection selectedIndexCollection = listView_pack_input.SelectedIndices;
-            // Each selected folder gets a further size sub-item. Selected files and volumes are
-            // skipped.
+            // Each selected folder gets its size sub-item. Selected files and volumes are skipped.
             if (selectedIndexCollection.Count != 0)
             {
                 //選択されているindex順に取得
@@ -442,9 +441,11 @@ namespace BatchBuilderforWinRAR
                         DirectoryInfo directoryInfo = new DirectoryInfo(listView_pack_input.Items[selectedIndexCollection[i]].Text);
                         FileDirectoryFunction directoryFunction = new FileDirectoryFunction();
                         double DirSize = directoryFunction.GetDirectorySize(directoryInfo);
-                        // SubItems.Add appends a value, so a row that already has a size column
-                        // gets another column instead of having the existing one replaced.
-                        listView_pack_input.Items[selectedIndexCollection[i]].SubItems.Add(DirSize.ToString("#,##0"));
+                        // A row that already shows a size has it replaced; one without gets it added.
+                        if (listView_pack_input.Items[selectedIndexCollection[i]].SubItems.Count > 1)
+                            listView_pack_input.Items[selectedIndexCollection[i]].SubItems[1].Text = DirSize.ToString("#,##0");
+                        else
+                            listView_pack_input.Items[selectedIndexCollection[i]].SubItems.Add(DirSize.ToString("#,##0"));
                     }
                 }
             }
@@ -538,10 +539,12 @@ namespace BatchBuilderforWinRAR
                 if (openFileDialog_pack_file.FilterIndex == 1)
                 {
                     radioButton_pack_format_rar.Checked = true;
+                    checkBox_pack_format_sfx.Checked = false;
                 }
                 else if (openFileDialog_pack_file.FilterIndex == 2)
                 {
                     radioButton_pack_format_zip.Checked = true;
+                    checkBox_pack_format_sfx.Checked = false;
                 }
                 else
                 {
@@ -627,6 +630,10 @@ namespace BatchBuilderforWinRAR
                     || extension == ".jar" || extension == ".7z" || extension == ".z" || extension == ".iso" || extension == ".exe")
                 {
                     button_unpack_add.Enabled = true;
+                }
+                else
+                {
+                    button_unpack_add.Enabled = false;
                 }
             }
             else
