@@ -19,6 +19,7 @@ public class ArchiverTests
         Run(dir, "bsdtar", "-a -cf t.zip a.txt docs");
         Run(dir, "bsdtar", "-cf t.tar a.txt docs");
         Run(dir, "bsdtar", "-czf t.tgz a.txt docs");
+        Run(dir, "bsdtar", "-cjf t.tbz a.txt docs");
         Run(dir, "7z", "a t.7z a.txt docs");
         Run(dir, "gcab", "-c t.cab a.txt docs/b.txt");
         Run(dir, "arj", "a -r t.arj a.txt docs");
@@ -61,6 +62,8 @@ public class ArchiverTests
         Assert.Equal(2, Function.GetObjectCount(new ARJ(At("t.arj"))));
         File.Copy(At("t.tar"), At("tar.bin"), true);
         Assert.Equal(2, Function.GetObjectCount(At("tar.bin")));   // found by contents
+        File.Copy(At("t.tbz"), At("tbz.bin"), true);
+        Assert.Equal(2, Function.GetObjectCount(At("tbz.bin")));   // .TAR.BZ2 by contents
         Assert.Equal(0, Function.GetObjectCount(At("a.txt")));
         Assert.Equal(0, Function.GetObjectCount((ArchiveType)null));
         Assert.Equal(-2, Function.GetObjectCount(new ZIP(At("t.cab"))));

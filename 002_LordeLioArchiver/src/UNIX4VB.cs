@@ -275,7 +275,9 @@ namespace LordeLio.Archiver
                   || EXT.ToUpper().Equals(".GZ")
                   || EXT.ToUpper().Equals(".BZ2")
                   || EXT.ToUpper().Equals(".Z")
-                  || EXT.ToUpper().Equals(".TGZ"))
+                  || EXT.ToUpper().Equals(".TGZ")
+                  || EXT.ToUpper().Equals(".TAZ")
+                  || EXT.ToUpper().Equals(".TAR.BZ2"))
             {
                 return new TAR(ArcName);
             }
@@ -459,9 +461,9 @@ namespace LordeLio.Archiver
             // exist, and the version and count methods check it before calling into the library.
             exist = SearchPath(null, "UNLHA32.DLL", null, 0, null, out pathPtr);
             ArchivePath = ArchiveName;
-            // The cursor mode is set once at construction, so every later call on this instance
-            // runs with it already set to false.
-            UnlhaSetCursorMode(false);
+            // The cursor mode is set once at construction, when the DLL is there, so every later
+            // call on this instance runs with it already set to false.
+            if (exist != 0) UnlhaSetCursorMode(false);
         }
         /// <summary>
         /// コンストラクタ②
@@ -471,7 +473,7 @@ namespace LordeLio.Archiver
             exist = SearchPath(null, "UNLHA32.DLL", null, 0, null, out pathPtr);
             // The path is left unset here, so OpenArchive on an instance from this constructor has
             // no archive name to pass.
-            UnlhaSetCursorMode(false);
+            if (exist != 0) UnlhaSetCursorMode(false);
         }
 
         /// <summary>
