@@ -28,6 +28,13 @@ public class ControlTests
         Assert.Same(outImg, b.Image);
         using (Bitmap bmp = new Bitmap(32, 32))
             b.DrawToBitmap(bmp, new Rectangle(0, 0, 32, 32));
+        Bitmap mine = new Bitmap(4, 4);
+        Flat d = new Flat { MouseIn = inImg };
+        d.Image = mine;   // as the designer sets it, after the constructor
+        d.CreateControl();
+        d.HoverIn();
+        d.HoverOut();
+        Assert.Same(mine, d.Image);
     }
 
     class Ext : ExtensionTextBox

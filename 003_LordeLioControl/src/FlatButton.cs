@@ -21,8 +21,8 @@ namespace LordeLio.Control
         {
             _ImageChangeByActive=true;
             _ImageChangeByMouse=true;
-            // Holds the image present at construction, not one assigned later. Every swap falls
-            // back to it when the matching MouseIn or MouseOut image is null.
+            // Taken again in OnCreateControl, after the designer has assigned the image. Every
+            // swap falls back to it when the matching MouseIn or MouseOut image is null.
             Original=this.Image;
             this.AutoSize=true;
             this.Margin=new Padding(0);
@@ -107,6 +107,11 @@ namespace LordeLio.Control
                     return false;
                 }
             }
+        }
+        protected override void OnCreateControl()
+        {
+            Original=this.Image;
+            base.OnCreateControl();
         }
         /// <summary>
         /// Sealed, so subclasses cannot change how images are chosen. The swap runs before base so
