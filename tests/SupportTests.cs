@@ -44,6 +44,8 @@ public class SupportTests
         Assert.Equal(FileDirectoryFunction.Type.Directory, FileDirectoryFunction.IsType(dir));
         Assert.Equal(FileDirectoryFunction.Type.File, FileDirectoryFunction.IsType(Path.Combine(dir, "a")));
         Assert.Equal(FileDirectoryFunction.Type.Unknown, FileDirectoryFunction.IsType(Path.Combine(dir, "none")));
+        Directory.CreateDirectory(Path.Combine(dir, ".hidden"));   // a folder with the Hidden flag too
+        Assert.Equal(FileDirectoryFunction.Type.Directory, FileDirectoryFunction.IsType(Path.Combine(dir, ".hidden")));
         Assert.Equal(7, new FileDirectoryFunction().GetDirectorySize(new DirectoryInfo(dir)));
         Assert.Equal(2, new FileDirectoryFunction().GetDirectoryFileCount(new DirectoryInfo(dir)));
         Assert.True(File.Exists(FileDirectoryFunction.GetExecutableDirectory() + Path.GetFileName(Application.ExecutablePath)));

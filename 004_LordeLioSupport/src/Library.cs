@@ -44,6 +44,8 @@ namespace LordeLio.Support
                   // Each call appends one image, so the image index grows with every icon added
                   // and images are never shared between items.
                   il.Images.Add(icon.ToBitmap());
+                  // The bitmap is a copy, so the shell's icon handle is released here.
+                  DestroyIcon(shFileInfo.hIcon);
                   lv.SmallImageList = il;
                   // The icon is attached to the last item, so the item for this path must already
                   // have been added; on an empty list this index is -1 and throws.
@@ -262,7 +264,7 @@ namespace LordeLio.Support
             ListViewItem itemPoint = lv.GetItemAt(pt.X, pt.Y);
             if (itemPoint != null)
             {
-               itemPoint.ToolTipText = itemPoint.Text;
+               itemPoint.ToolTipText = itemPoint.Text + addText;
             }
          }
 
@@ -293,6 +295,9 @@ namespace LordeLio.Support
 
          [DllImport("shell32.dll")]
          static extern IntPtr SHGetFileInfo(string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, uint cbSizeFileInfo, uint uFlags);
+
+         [DllImport("user32.dll")]
+         static extern bool DestroyIcon(IntPtr hIcon);
       }
 
 
@@ -398,8 +403,10 @@ namespace LordeLio.Support
             {
                path = path.TrimEnd('\\');
 
-               //ディレクトリでなければ
-               if (File.GetAttributes(path) != FileAttributes.Directory)
+               //ディレクトリでなければ (ドライブのルートも)
+               // Only the Directory flag is tested, so hidden, read-only or archive folders stay
+               // folders.
+               if ((File.GetAttributes(path) & FileAttributes.Directory) != FileAttributes.Directory || (path.EndsWith(":") && path.Length == 2))
                {
                   // After trimming, a drive root such as "C:\" becomes "C:", two characters ending
                   // in a colon.
