@@ -49,7 +49,9 @@ public class RarTests
             Entry(0x7A, 0, "CMT", new byte[] { 0 }, 1, 0, 0, 0x30),
             Head(0x7B, 0x4000, new byte[0]));
 
-        rarArchiveInfo info = new RAR(path).GetArchiveInfo();
+        rarArchiveInfo info;
+        using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))   // open in another program
+            info = new RAR(path).GetArchiveInfo();
 
         Assert.True(info.Solid && info.Lock && info.MultiVolume);
         Assert.False(info.BlockHeadersEncrypted || info.HasAuthenticityInformation);
@@ -68,6 +70,23 @@ public class RarTests
         Assert.Equal(256, info.Dictionary);         // 0x40 on a.txt
         Assert.Equal("2.9", info.Version);
         Assert.Equal("Win32", info.OSName);
+    }
+
+    [Fact]
+    public void DamagedHeaders_EndTheScanWithOneMessage()
+    {
+        byte[] main = Head(0x73, 0, new byte[6]), end = Head(0x7B, 0x4000, new byte[0]);
+        // A name length past the header: the packed data after it holds what looks like a header.
+        byte[] badName = Entry(0x74, 0, "bad", Entry(0x74, 0, "ghost", new byte[0], 0, 0, 0, 0x30), 0, 0, 0, 0x30);
+        badName[26] = 200;
+        byte[] badSub = Entry(0x7A, 0, "bad", Entry(0x7A, 0, "RR", new byte[0], 0, 0, 0, 0x30), 0, 0, 0, 0x30);
+        badSub[26] = 200;
+        RAR rar = null;
+        Assert.Equal(1, Dialogs.Dismiss(() => rar = new RAR(Write(Marker, main, badName, end))));
+        Assert.Empty(rar.GetArchiveInfo().getFileDataList());
+        Assert.Equal(1, Dialogs.Dismiss(() => rar = new RAR(Write(Marker, main, badSub, end))));
+        Assert.False(rar.GetArchiveInfo().HasRecoveryRecord);
+        Assert.Equal(1, Dialogs.Dismiss(() => new RAR(Write(Marker, main.Take(5).ToArray()))));   // truncated main header
     }
 
     [Fact]

@@ -306,8 +306,8 @@ namespace LordeLio.WinRAR.Archive
         {
             // The stream exists only inside this block. Every reader below works on this.fs at its
             // current position, so each one must leave the position at the start of the next
-            // header.
-            using (this.fs = new FileStream(_archiveName, FileMode.Open))
+            // header. Only reading is asked for, so a read-only archive or one open elsewhere opens.
+            using (this.fs = new FileStream(_archiveName, FileMode.Open, FileAccess.Read))
             {
                 try
                 {
@@ -395,8 +395,8 @@ namespace LordeLio.WinRAR.Archive
         /// </summary>
         unsafe private void getArchiveHeader()
         {
-            // A failure here is swallowed. If it happens before data is first created, data stays
-            // null.
+            // A failure here ends the scan in getRarInfo. If it happens before data is first
+            // created, data stays null.
             try
             {
                 // With Pack = 1 the struct is 13 bytes: CRC 2, type 1, flags 2, size 2, then
@@ -416,6 +416,7 @@ namespace LordeLio.WinRAR.Archive
             }
             catch (Exception)
             {/*データが破損している場合*/
+                throw;
             } //--try - catch
         } //--method getArchiveHeader
 
@@ -533,16 +534,17 @@ namespace LordeLio.WinRAR.Archive
                     this.fs.Seek(fh->PACK_SIZE, SeekOrigin.Current);
                 } //--fixed
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // The error is shown, and the scan continues from wherever the stream stopped.
-                MessageBox.Show(ex.TargetSite + "\n" + ex.StackTrace + "\n" + ex.Source + "\n" + ex.Message);
+                // The error ends the scan in getRarInfo, which shows it: past a bad header the
+                // stream is no longer at a header start.
+                throw;
             } //--try - catch
         } //--method getFileHeader
 
         /// <summary>
         /// Reads a sub block header, which has the same layout as a file header, and sets the
-        /// comment, authenticity or recovery flag from its stored name. Errors here are ignored.
+        /// comment, authenticity or recovery flag from its stored name. Errors here end the scan.
         /// </summary>
         unsafe private void getSubBlock()
         {
@@ -604,6 +606,7 @@ namespace LordeLio.WinRAR.Archive
             }
             catch (Exception)
             {
+                throw;
             } //--try - catch
 
         }
