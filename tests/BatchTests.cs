@@ -196,9 +196,12 @@ public class BatchTests
             Assert.False(Directory.Exists(Path.Combine(dir, "later")));
             var lines = Get<ListBox>(f, "listBox_batch").Items.Cast<string>().ToList();
             Assert.Equal(5, lines.Count);
-            Assert.Matches("^if exist \".*/later\"CON GOTO [0-9]{14}$", lines[1]);
+            Assert.Matches("^if exist \".*/later\\\\\"CON GOTO [0-9]{14}$", lines[1]);
             Assert.Equal("md \"" + dir + "/later\"", lines[2]);
             Assert.Equal(":" + lines[1].Substring(lines[1].Length - 14), lines[3]);
+            UnpackMode(f, Path.Combine(dir, "a.txt"), Path.Combine(dir, "cancelled"));
+            Dismiss(() => Call(f, "toolStripButton_add_Click"));
+            Assert.Equal(5, Get<ListBox>(f, "listBox_batch").Items.Count);
         }
     }
 
@@ -254,6 +257,7 @@ public class BatchTests
         Assert.Equal("-V10M ", new Division(Division.Unit.MMByte, 10, false, false).getCommand());
         Assert.Equal("-HP\"k\" ", new Password("k", true).getCommand());
         Assert.Equal("-P\"k\" ", new Password("k", false).getCommand());
+        Assert.Equal("-P\"say \\\"hi\\\"\" ", new Password("say \"hi\"", false).getCommand());
         Assert.Equal("-OW -OS ", new NTFS(true, true).getCommand());
         Assert.Equal("", new Authenticity(false).getCommand());
         Assert.Equal("-TS ", new LordeLio.WinRAR.Compression.FileTime(LordeLio.WinRAR.Compression.FileTime.Modification.Highest,
@@ -271,7 +275,7 @@ public class BatchTests
     {
         string dir = InputDir() + "/";
         var inputs = new List<string> { dir + "a.txt", dir + "docs" };
-        Assert.Equal(new[] { "\"rar\" A -M3 \"" + dir + "a.zip\" \"" + dir + "a.txt\"", "\"rar\" A -M3 \"" + dir + "docs\"" },
+        Assert.Equal(new[] { "\"rar\" A -M3 \"" + dir + "a.zip\" \"" + dir + "a.txt\"", "\"rar\" A -M3 \"" + dir + "docs.zip\" \"" + dir + "docs\"" },
             Build(new Compress("rar", inputs, dir, FileFormat.SFXZIP, true)));
         Assert.Equal(new[] { "\"rar\" A -M3 \"" + dir + "all.rar\" \"" + dir + "a.txt\" \"" + dir + "docs\"" },
             Build(new Compress("rar", inputs, dir + "all.exe", FileFormat.SFXRAR, false)));

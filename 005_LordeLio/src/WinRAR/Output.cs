@@ -55,15 +55,15 @@ namespace LordeLio.WinRAR
 						}
 						else
 						{
-							// Cancelling lands in the empty catch, so the caller goes on building
-							// commands with the folder still missing.
-							throw new Exception();
+							// Cancelling stops the caller's Build, which then gives no commands.
+							throw new Exception("\"" + path + "\"\rパスが存在しません。");
 						}
 					}
 				}
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 		
@@ -75,9 +75,9 @@ namespace LordeLio.WinRAR
 				// one script do not clash unless made within the same second.
 				string label = DateTime.Now.ToString("yyyyMMddHHmmss");
 				
-				// Appending CON to the path makes the existence test succeed only for a folder, so
+				// Appending \CON to the path makes the existence test succeed only for a folder, so
 				// md is skipped when the folder is already there.
-				str.Add("if exist \"" + path + "\"CON GOTO " + label);
+				str.Add("if exist \"" + path + "\\\"CON GOTO " + label);
 				str.Add("md \"" + path + "\"");
 				str.Add(":" + label);
 			}

@@ -85,9 +85,12 @@ namespace LordeLio.WinRAR.Compression
 							// ファイルだった場合
 							str.Append("\"" + Output + Path.GetFileNameWithoutExtension(InputFiles[i]) + getExtension() + "\" ");	// 出力先
 						}
+						else
+						{
+							// フォルダだった場合: the archive is named after the whole folder name.
+							str.Append("\"" + Output + Path.GetFileName(InputFiles[i].TrimEnd('\\')) + getExtension() + "\" ");	// 出力先
+						}
 						
-						// For a folder no archive name is written, so the folder path itself comes
-						// first after the options.
 						str.Append("\"" + InputFiles[i] + "\"");				// ファイル入力。
 						
 						output.Add((base_str + str.ToString()).Trim());
@@ -95,11 +98,11 @@ namespace LordeLio.WinRAR.Compression
 				}
 				return output;
 			}
-			catch (Exception)
+			catch (Exception e)
 			{
-				// Any failure shows a message and returns null, so callers must check for null
+				// Any failure shows its message and returns null, so callers must check for null
 				// before using the list.
-				MessageBox.Show("!");
+				MessageBox.Show(e.Message);
 				return null;
 			}
 		}

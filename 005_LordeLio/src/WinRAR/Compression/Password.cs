@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace LordeLio.WinRAR.Compression
 {
 	/// <summary>
@@ -26,11 +28,13 @@ namespace LordeLio.WinRAR.Compression
 		public string getCommand()
 		{
 			// With Encrypt the -HP form is used, which also encrypts the file list; otherwise -P
-			// protects only the data.
+			// protects only the data. A quote is written \" and the backslashes before it, or at
+			// the end, are doubled, so the password stays one quoted argument.
+			string key = Regex.Replace(Regex.Replace(PasswordKey, @"(\\*)""", @"$1$1\"""), @"(\\+)$", "$1$1");
 			if (Encrypt)
-				return "-HP\"" + PasswordKey + "\" ";
+				return "-HP\"" + key + "\" ";
 			else
-				return "-P\"" + PasswordKey + "\" ";
+				return "-P\"" + key + "\" ";
 		}
 	}
 }

@@ -113,6 +113,7 @@ namespace LordeLio.WinRAR.Uncompression
 						}
 						else
 						{
+							// Cancelling stops Build, which then returns null.
 							throw new Exception();
 						}
 					}
@@ -120,6 +121,7 @@ namespace LordeLio.WinRAR.Uncompression
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 	}
