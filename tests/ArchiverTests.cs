@@ -32,7 +32,7 @@ public class ArchiverTests
         using (Process p = Process.Start(start)) { p.StandardOutput.ReadToEnd(); p.WaitForExit(); }
     }
 
-    static string At(string name) { return Path.Combine(Dir, name); }
+    internal static string At(string name) { return Path.Combine(Dir, name); }
 
     [Fact]
     public void GetArchiveExtension_NamesTheFormatFromTheContents()

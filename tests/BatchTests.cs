@@ -316,6 +316,7 @@ public class BatchTests
             Assert.Equal("-AD -BK ", new GeneralMiscellaneous(none, true, true, 2).getCommand(archive, 0));
             Assert.Equal("", new GeneralMiscellaneous(none, true, false, 3).getCommand(archive, 0));
         }
+        Assert.Equal("", new GeneralMiscellaneous(none, true, false, 3).getCommand(ArchiverTests.At("t.arj"), 0));
         Assert.Equal("-AD ", new GeneralMiscellaneous(none, true, false, 3).getCommand(Path.Combine(dir, "a.txt"), 0));
         Assert.Equal("", new GeneralMiscellaneous(none, false, false, 0).getCommand(Path.Combine(dir, "a.txt"), 0));
     }

@@ -48,6 +48,8 @@ namespace LordeLio.WinRAR.Uncompression
 				return new CAB(filename);
 			else if (extension == ".LZH")
 				return new LHA(filename);
+			else if (extension == ".ARJ")
+				return new ARJ(filename);
 			else
 				return null;
 		}
