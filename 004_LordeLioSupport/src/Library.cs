@@ -402,15 +402,16 @@ namespace LordeLio.Support
             try
             {
                path = path.TrimEnd('\\');
+               // After trimming, a drive root such as "C:\" becomes "C:", two characters ending
+               // in a colon.
+               bool drive = path.EndsWith(":") && path.Length == 2;
 
                //ディレクトリでなければ (ドライブのルートも)
                // Only the Directory flag is tested, so hidden, read-only or archive folders stay
                // folders.
-               if ((File.GetAttributes(path) & FileAttributes.Directory) != FileAttributes.Directory || (path.EndsWith(":") && path.Length == 2))
+               if ((File.GetAttributes(path) & FileAttributes.Directory) != FileAttributes.Directory || drive)
                {
-                  // After trimming, a drive root such as "C:\" becomes "C:", two characters ending
-                  // in a colon.
-                  if (path.EndsWith(":") && path.Length == 2)
+                  if (drive)
                   {
                      pathType = Type.Drive;
                   }
