@@ -1,5 +1,5 @@
 /*
- * Stand-in for the Windows archiver DLLs that 002_LordeLioArchiver calls (UNLHA32.DLL,
+ * Stand-in for the Windows archiver DLLs that LordeLioArchiver calls (UNLHA32.DLL,
  * UNZIP32.DLL, UNRAR32.DLL, 7-ZIP32.DLL, CAB32.DLL, TAR32.DLL, UNARJ32J.DLL) and for
  * KERNEL32's SearchPath, for Mono on Linux. It is not those libraries: it exports only the
  * functions the C# classes DllImport, reads archives through libarchive (ARJ, which
