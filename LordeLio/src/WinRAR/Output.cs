@@ -42,13 +42,13 @@ namespace LordeLio.WinRAR
 				DirectoryInfo dir = new DirectoryInfo(path);
 				if (dir.Exists == false)
 				{
-					using (Notify damn = new Notify("\"" + path + "\"\rパスが存在しません。作成しますか？"))
+					using (Notify notify = new Notify("\"" + path + "\"\rパスが存在しません。作成しますか？"))
 					{
-						if (DialogResult.OK == damn.ShowDialog())
+						if (DialogResult.OK == notify.ShowDialog())
 						{
 							// Timing picks between creating the folder now and emitting batch
 							// lines that create it when the commands run.
-							if (damn.Timing)
+							if (notify.Timing)
 								dir.Create();
 							else
 								makeDirectoryCommand(path, ref str);
