@@ -58,8 +58,7 @@ namespace LordeLio.WinRAR.Uncompression
 				else
 					str.Append("\"" + WinRAR + "\" E ");
 				
-				int counter;
-				for (counter = 0; counter < command.Count; ++counter)
+				for (int counter = 0; counter < command.Count; ++counter)
 					str.Append(command[counter].getCommand());
 				
 				// The executable and options are shared, while per archive options from
@@ -102,11 +101,11 @@ namespace LordeLio.WinRAR.Uncompression
 				DirectoryInfo dir = new DirectoryInfo(path);
 				if (dir.Exists == false)
 				{
-					using (Notify damn = new Notify("\"" + path + "\"\rパスが存在しません。作成しますか？"))
+					using (Notify notify = new Notify("\"" + path + "\"\rパスが存在しません。作成しますか？"))
 					{
-						if (DialogResult.OK == damn.ShowDialog())
+						if (DialogResult.OK == notify.ShowDialog())
 						{
-							if (damn.Timing)
+							if (notify.Timing)
 								dir.Create();
 							else
 								makeDirectoryCommand(path, ref str);
