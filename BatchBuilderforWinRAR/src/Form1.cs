@@ -300,7 +300,6 @@ namespace BatchBuilderforWinRAR
         {
             FileInfo fileInfo;
             DirectoryInfo directoryInfo;
-            DirectoryInfo directoryInfos;
             double DirSize;
             DriveInfo driveInfo;
 
@@ -825,10 +824,7 @@ namespace BatchBuilderforWinRAR
             if (comboBox_pack_comment.Text.Length != 0)
             {
                 textBox_pack_comment.Clear();
-                StreamReader stream;
-                string encode;
-                encode = comboBox_pack_comment_encode.Text;
-                stream = new StreamReader(comboBox_pack_comment.Text, Encoding.GetEncoding(encode));
+                StreamReader stream = new StreamReader(comboBox_pack_comment.Text, Encoding.GetEncoding(comboBox_pack_comment_encode.Text));
                 textBox_pack_comment.Text = stream.ReadToEnd();
                 stream.Close();
             }

@@ -15,10 +15,9 @@ namespace LordeLio
         {
             InitializeComponent();
             pictureBox_Icon.Image = SystemIcons.Exclamation.ToBitmap();
-            int cancel;
             // This is the span from the label's left edge to the cancel button's right edge, which
             // is how wide the message can be before the form has to grow.
-            cancel = buttonCancel.Size.Width + buttonCancel.Location.X - label_Message.Location.X;
+            int cancel = buttonCancel.Size.Width + buttonCancel.Location.X - label_Message.Location.X;
 
             label_Message.Text = Message;
             // This check must run after the text is set, because the auto-sized label takes its

@@ -72,8 +72,8 @@ namespace LordeLio.Archiver
 		{
 			if (this.exist == 0)
 				return "";
-			double v = (double)UnarjGetVersion();
-			int sv = (int)UnarjGetSubVersion();
+			double v = UnarjGetVersion();
+			int sv = UnarjGetSubVersion();
 			return Convert.ToString(v / 100) + "." + Convert.ToString(sv / 100) + "." + Convert.ToString(sv % 100);
 		}
 

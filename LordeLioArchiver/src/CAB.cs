@@ -69,7 +69,7 @@ namespace LordeLio.Archiver
 		{
 			if (this.exist == 0)
 				return "";
-			double v = (double)CabGetVersion();
+			double v = CabGetVersion();
 			return Convert.ToString(v / 100);
 		}
 

@@ -73,8 +73,8 @@ namespace LordeLio.Archiver
 		{
 			if (this.exist == 0)
 				return "";
-			double v = (double)SevenZipGetVersion();
-			int sv = (int)SevenZipGetSubVersion();
+			double v = SevenZipGetVersion();
+			int sv = SevenZipGetSubVersion();
 			return Convert.ToString(v / 100) + "." + Convert.ToString(sv / 100) + "." + Convert.ToString(sv % 100);
 		}
 

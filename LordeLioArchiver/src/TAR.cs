@@ -70,7 +70,7 @@ namespace LordeLio.Archiver
 		{
 			if (this.exist == 0)
 				return "";
-			double v = (double)TarGetVersion();
+			double v = TarGetVersion();
 			return Convert.ToString(v / 100);
 		}
 

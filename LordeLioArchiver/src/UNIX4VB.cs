@@ -102,7 +102,7 @@ namespace LordeLio.Archiver
                     // Contains is case-sensitive and ordinal per entry, so names differing only in
                     // case count separately. Duplicates from many entries under one folder are
                     // counted once.
-                    if (fList.Contains(tmpStrArray[0]) == false) fList.Add(tmpStrArray[0].ToString());
+                    if (fList.Contains(tmpStrArray[0]) == false) fList.Add(tmpStrArray[0]);
                 } while (Iarc.FindNext(hArc,ref iFi) != -1);
             }
             // The handle is closed only after enumeration finishes, because FindNext and
@@ -151,7 +151,7 @@ namespace LordeLio.Archiver
                     string tmpSTR = tmpFile.ToString();
                     // The same top-level reduction applies: "a/b/c" and "a/d" both count as "a".
                     string[] tmpStrArray = tmpSTR.Split(new[] { '/' });
-                    if (fList.Contains(tmpStrArray[0]) == false) fList.Add(tmpStrArray[0].ToString());
+                    if (fList.Contains(tmpStrArray[0]) == false) fList.Add(tmpStrArray[0]);
                 } while (iArc.FindNext(hArc, ref iFi) != -1);
             }
             iArc.CloseArchive(hArc);

@@ -410,8 +410,7 @@ namespace LordeLio.WinRAR.Archive
                     data = new rarArchiveInfo(this._archiveName, mh->HEAD_FLAGS);
                     // HEAD_SIZE counts from the CRC field, so only the bytes past the 13 already
                     // read are skipped. A HEAD_SIZE of 13 seeks zero.
-                    this.fs.Seek(mh->HEAD_SIZE - (sizeof(MAINHEAD)), SeekOrigin.Current);
-                    data = new rarArchiveInfo(this._archiveName, mh->HEAD_FLAGS);
+                    this.fs.Seek(mh->HEAD_SIZE - sizeof(MAINHEAD), SeekOrigin.Current);
                 }//--fixed
             }
             catch (Exception)
@@ -461,9 +460,9 @@ namespace LordeLio.WinRAR.Archive
                     {
                         throw new InvalidDataException("ヘッダのサイズが不正です\nHEAD_SIZE=" + buf.Length);
                     }
-                    // Names are decoded as code page 932. If offset plus NAME_SIZE runs past the
+                    // Names are decoded as Shift_JIS. If offset plus NAME_SIZE runs past the
                     // header, GetString throws and the catch below handles it.
-                    String filename = Encoding.GetEncoding(932).GetString(buf, offset, fh->NAME_SIZE);
+                    String filename = Encoding.GetEncoding((int)LordeLio.Support.Library.Encoding.Shift_JIS).GetString(buf, offset, fh->NAME_SIZE);
                     // Without flag 0x100 the high size fields are not there: those bytes belong to the name.
                     bool high = (fh->HEAD_FLAGS & 0x100) == 0x100;
                     rarFileData d = new rarFileData(filename, fh->FILE_CRC, fh->HEAD_FLAGS, fh->FTIME, fh->ATTR, fh->METHOD, fh->PACK_SIZE, fh->UNP_SIZE, high ? fh->HIGH_PACK_SIZE : 0, high ? fh->HIGH_UNP_SIZE : 0);
@@ -574,7 +573,7 @@ namespace LordeLio.WinRAR.Archive
                     {
                         throw new InvalidDataException("ヘッダのサイズが不正です\nHEAD_SIZE=" + buf.Length);
                     }
-                    String filename = Encoding.GetEncoding(932).GetString(buf, offset, fh->NAME_SIZE);
+                    String filename = Encoding.GetEncoding((int)LordeLio.Support.Library.Encoding.Shift_JIS).GetString(buf, offset, fh->NAME_SIZE);
 
                     // The kind is found by an exact, case-sensitive match of the stored name
                     // against the enum member names "AV", "RR" and "CMT". Any other name sets
@@ -617,7 +616,7 @@ namespace LordeLio.WinRAR.Archive
         /// </summary>
         private ushort getDictionaryValue(ushort flags)
         {
-            flags = flags &= 0xE0;
+            flags &= 0xE0;
             if (flags == 0x00)
             {
                 return 64;
@@ -665,7 +664,7 @@ namespace LordeLio.WinRAR.Archive
                 // undefined values reach the caller's default case.
                 byte[] buf = new byte[sizeof(MARKHEAD)];
                 this.fs.Read(buf, 0, buf.Length);
-                this.fs.Seek(-(buf.Length), SeekOrigin.Current);
+                this.fs.Seek(-buf.Length, SeekOrigin.Current);
                 fixed (byte* pbuf = buf)
                 {
                     MARKHEAD* mh = (MARKHEAD*)pbuf;
