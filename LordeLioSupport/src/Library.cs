@@ -856,8 +856,8 @@ namespace LordeLio.Support
                else
                {
                   // A PasswordChar of '\0' turns masking off and shows the text as typed.
-                  tb.PasswordChar = System.Convert.ToChar(0);
-                  tb_conform.PasswordChar = System.Convert.ToChar(0);
+                  tb.PasswordChar = '\0';
+                  tb_conform.PasswordChar = '\0';
                }
             }
          }

@@ -23,13 +23,13 @@ namespace LordeLio.WinRAR.Compression
 		/// <summary>
 		/// Compress クラスの新しいインスタンスを初期化します。
 		/// </summary>
-		public Compress(string rar, List<string> list, string output, FileFormat format, bool flag)
+		public Compress(string rar, List<string> list, string output, FileFormat format, bool separate)
 		{
 			WinRAR = rar;
 			InputFiles = list;
 			Output = output;
 			Format = format;
-			SeparateFlag = flag;
+			SeparateFlag = separate;
 			command = new List<ICommand>();
 		}
 		

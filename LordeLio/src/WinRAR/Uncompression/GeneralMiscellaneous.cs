@@ -17,9 +17,9 @@ namespace LordeLio.WinRAR.Uncompression
 		/// <summary>
 		/// GeneralMiscellaneous クラスの新しいインスタンスを初期化します。
 		/// </summary>
-		public GeneralMiscellaneous(List<string> list, bool sub, bool broken, uint count)
+		public GeneralMiscellaneous(List<string> passwords, bool sub, bool broken, uint count)
 		{
-			Passwords = list;
+			Passwords = passwords;
 			SubFolder = sub;
 			Broken = broken;
 			Count = count;
