@@ -33,25 +33,9 @@ namespace LordeLio.WinRAR.Uncompression
 		/// <returns>正しいArchiveTypeのインスタンス、不正ならnull。</returns>
 		ArchiveType GetCountObject(string filename)
 		{
-			// The extension is compared in upper case; an unlisted one yields null.
-			string extension = Function.GetArchiveExtension(filename);
-			
-			if (extension == ".RAR")
-				return new RAR(filename);
-			else if (extension == ".ZIP" || extension == ".JAR")
-				return new ZIP(filename);
-			else if (extension == ".7Z")
-				return new SevenZIP(filename);
-			else if (extension == ".TAR" || extension == ".BZ2" || extension == ".GZ" || extension == ".Z" || extension == ".TAZ" || extension == ".TGZ" || extension == ".TAR.BZ2")
-				return new TAR(filename);
-			else if (extension == ".CAB")
-				return new CAB(filename);
-			else if (extension == ".LZH")
-				return new LHA(filename);
-			else if (extension == ".ARJ")
-				return new ARJ(filename);
-			else
-				return null;
+			// The format is read from the file itself; GetArchiveInterface maps its extension to the
+			// class, and an unknown one yields null.
+			return Function.GetArchiveInterface(Function.GetArchiveExtension(filename), filename);
 		}
 		#endregion GetObject
 		
